@@ -3,8 +3,6 @@ namespace LRS.LRS_XamlTypeInfo
     using global::System;
     using global::System.Collections.Generic;
 
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2606")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal partial class XamlTypeInfoProvider
     {
         private global::Microsoft.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)

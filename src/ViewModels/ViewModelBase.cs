@@ -1,0 +1,8 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace LRS.ViewModels
+{
+    public class ViewModelBase : ObservableObject
+    {
+    }
+}
