@@ -75,7 +75,8 @@ namespace LRS.ViewModels
             get => _parentRowHeight;
             set
             {
-                if (SetProperty(ref _parentRowHeight, value)) SaveSettings();
+                // A cleared NumberBox gives NaN, which is no height.
+                if (!double.IsNaN(value) && SetProperty(ref _parentRowHeight, value)) SaveSettings();
             }
         }
 
