@@ -19,7 +19,7 @@ public class TableView : ListView
     public static readonly DependencyProperty SelectionUnitProperty = Register<TableViewSelectionUnit>(nameof(SelectionUnit), TableViewSelectionUnit.CellOrRow);
     public static readonly DependencyProperty CanResizeColumnsProperty = Register<bool>(nameof(CanResizeColumns), true);
     public static readonly DependencyProperty CanSortColumnsProperty = Register<bool>(nameof(CanSortColumns), true);
-    public static readonly DependencyProperty GridLinesVisibilityProperty = Register<TableViewGridLinesVisibility>(nameof(GridLinesVisibility), TableViewGridLinesVisibility.All, true);
+    public static readonly DependencyProperty GridLinesVisibilityProperty = Register<TableViewGridLinesVisibility>(nameof(GridLinesVisibility), TableViewGridLinesVisibility.All);
     public static readonly DependencyProperty HeaderGridLinesVisibilityProperty = Register<TableViewGridLinesVisibility>(nameof(HeaderGridLinesVisibility), TableViewGridLinesVisibility.All);
     public static readonly DependencyProperty UseRightClickForColumnFilterProperty = Register<bool>(nameof(UseRightClickForColumnFilter), false);
     public static readonly DependencyProperty CurrentCellSlotProperty = Register<TableViewCellSlot?>(nameof(CurrentCellSlot), null);
@@ -36,14 +36,14 @@ public class TableView : ListView
     public static readonly DependencyProperty CanFilterColumnsProperty = Register<bool>(nameof(CanFilterColumns), true);
     public static readonly DependencyProperty MinColumnWidthProperty = Register<double>(nameof(MinColumnWidth), 50d, true);
     public static readonly DependencyProperty MaxColumnWidthProperty = Register<double>(nameof(MaxColumnWidth), double.PositiveInfinity, true);
-    public static readonly DependencyProperty VerticalGridLinesStrokeThicknessProperty = Register<double>(nameof(VerticalGridLinesStrokeThickness), 1d, true);
-    public static readonly DependencyProperty HorizontalGridLinesStrokeThicknessProperty = Register<double>(nameof(HorizontalGridLinesStrokeThickness), 1d, true);
-    public static readonly DependencyProperty VerticalGridLinesStrokeProperty = Register<Brush>(nameof(VerticalGridLinesStroke), null, true);
-    public static readonly DependencyProperty HorizontalGridLinesStrokeProperty = Register<Brush>(nameof(HorizontalGridLinesStroke), null, true);
-    public static readonly DependencyProperty AlternateRowBackgroundProperty = Register<Brush>(nameof(AlternateRowBackground), null, true);
-    public static readonly DependencyProperty AlternateRowForegroundProperty = Register<Brush>(nameof(AlternateRowForeground), null, true);
-    public static readonly DependencyProperty RowContextFlyoutProperty = Register<FlyoutBase>(nameof(RowContextFlyout), null, true);
-    public static readonly DependencyProperty CellContextFlyoutProperty = Register<FlyoutBase>(nameof(CellContextFlyout), null, true);
+    public static readonly DependencyProperty VerticalGridLinesStrokeThicknessProperty = Register<double>(nameof(VerticalGridLinesStrokeThickness), 1d);
+    public static readonly DependencyProperty HorizontalGridLinesStrokeThicknessProperty = Register<double>(nameof(HorizontalGridLinesStrokeThickness), 1d);
+    public static readonly DependencyProperty VerticalGridLinesStrokeProperty = Register<Brush>(nameof(VerticalGridLinesStroke), null);
+    public static readonly DependencyProperty HorizontalGridLinesStrokeProperty = Register<Brush>(nameof(HorizontalGridLinesStroke), null);
+    public static readonly DependencyProperty AlternateRowBackgroundProperty = Register<Brush>(nameof(AlternateRowBackground), null);
+    public static readonly DependencyProperty AlternateRowForegroundProperty = Register<Brush>(nameof(AlternateRowForeground), null);
+    public static readonly DependencyProperty RowContextFlyoutProperty = Register<FlyoutBase>(nameof(RowContextFlyout), null);
+    public static readonly DependencyProperty CellContextFlyoutProperty = Register<FlyoutBase>(nameof(CellContextFlyout), null);
     public static readonly DependencyProperty ColumnHeaderStyleProperty = Register<Style>(nameof(ColumnHeaderStyle), null, true);
     public static readonly DependencyProperty CellStyleProperty = Register<Style>(nameof(CellStyle), null);
     public static readonly DependencyProperty VerticalOffsetProperty = Register<double>(nameof(VerticalOffset), 0d);
@@ -132,8 +132,8 @@ public class TableView : ListView
     public FlyoutBase CellContextFlyout { get => (FlyoutBase)GetValue(CellContextFlyoutProperty); set => SetValue(CellContextFlyoutProperty, value); }
     public Style ColumnHeaderStyle { get => (Style)GetValue(ColumnHeaderStyleProperty); set => SetValue(ColumnHeaderStyleProperty, value); }
     public Style CellStyle { get => (Style)GetValue(CellStyleProperty); set => SetValue(CellStyleProperty, value); }
-    public double VerticalOffset { get => (double)GetValue(VerticalOffsetProperty); private set => SetValue(VerticalOffsetProperty, value); }
-    public double HorizontalOffset { get => (double)GetValue(HorizontalOffsetProperty); private set => SetValue(HorizontalOffsetProperty, value); }
+    public double VerticalOffset => (double)GetValue(VerticalOffsetProperty);
+    public double HorizontalOffset => (double)GetValue(HorizontalOffsetProperty);
     public double RowHeaderActualWidth => (double)GetValue(RowHeaderActualWidthProperty);
     public double RowHeaderWidth { get => (double)GetValue(RowHeaderWidthProperty); set => SetValue(RowHeaderWidthProperty, value); }
     public double RowHeaderMinWidth { get => (double)GetValue(RowHeaderMinWidthProperty); set => SetValue(RowHeaderMinWidthProperty, value); }
@@ -163,14 +163,6 @@ public class TableView : ListView
         base.OnApplyTemplate();
         _headerRow = GetTemplateChild("HeaderRow") as FrameworkElement;
         _headerGrid = GetTemplateChild("HeaderGrid") as Grid;
-        if (GetTemplateChild("ScrollViewer") is ScrollViewer scrollViewer)
-        {
-            scrollViewer.ViewChanged += (s, e) =>
-            {
-                VerticalOffset = scrollViewer.VerticalOffset;
-                HorizontalOffset = scrollViewer.HorizontalOffset;
-            };
-        }
         RefreshColumns();
     }
 
@@ -203,7 +195,7 @@ public class TableView : ListView
         var columns = VisibleColumns();
         foreach (var container in _realized)
         {
-            if ((container.Content as Border)?.Child is not Grid row || row.ColumnDefinitions.Count != columns.Count) continue;
+            if (container.Content is not Grid row || row.ColumnDefinitions.Count != columns.Count) continue;
             for (int i = 0; i < columns.Count; i++)
                 row.ColumnDefinitions[i].Width = CellWidth(columns[i]);
         }
@@ -243,36 +235,17 @@ public class TableView : ListView
     // One row: a grid with a cell per visible column, each cell from the column's CellTemplate.
     private void FillRow(ListViewItem container, object item)
     {
-        bool vertical = GridLinesVisibility is TableViewGridLinesVisibility.All or TableViewGridLinesVisibility.Vertical;
-        bool horizontal = GridLinesVisibility is TableViewGridLinesVisibility.All or TableViewGridLinesVisibility.Horizontal;
-        var grid = new Grid { Height = RowHeight, MinHeight = RowMinHeight, MaxHeight = RowMaxHeight };
+        var grid = new Grid { Height = RowHeight, MinHeight = RowMinHeight, MaxHeight = RowMaxHeight, DataContext = item };
         var columns = VisibleColumns();
         for (int i = 0; i < columns.Count; i++)
         {
             grid.ColumnDefinitions.Add(new ColumnDefinition { Width = CellWidth(columns[i]) });
-            var cell = new Border
-            {
-                Child = (columns[i] as TableViewTemplateColumn)?.CreateCell(item),
-                BorderBrush = VerticalGridLinesStroke,
-                BorderThickness = new Thickness(0, 0, vertical ? VerticalGridLinesStrokeThickness : 0, 0),
-                ContextFlyout = CellContextFlyout,
-            };
+            var cell = (columns[i] as TableViewTemplateColumn)?.CreateCell(item);
+            if (cell == null) continue;
             Grid.SetColumn(cell, i);
             grid.Children.Add(cell);
         }
-
-        bool alternate = IndexFromContainer(container) % 2 == 1;
-        container.Content = new Border
-        {
-            Child = grid,
-            DataContext = item,
-            Background = alternate ? AlternateRowBackground : null,
-            BorderBrush = HorizontalGridLinesStroke,
-            BorderThickness = new Thickness(0, 0, 0, horizontal ? HorizontalGridLinesStrokeThickness : 0),
-            ContextFlyout = RowContextFlyout,
-        };
-        if (alternate && AlternateRowForeground != null) container.Foreground = AlternateRowForeground;
-        else container.ClearValue(ForegroundProperty);
+        container.Content = grid;
     }
 
     private static DependencyProperty Register<T>(string name, object defaultValue, bool refresh = false) =>
