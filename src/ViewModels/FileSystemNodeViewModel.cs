@@ -80,7 +80,7 @@ namespace LRS.ViewModels
             }
         }
 
-        public static string FormatSize(long bytes)
+        private static string FormatSize(long bytes)
         {
             string[] units = { "B", "KB", "MB", "GB", "TB" };
             double value = bytes;
