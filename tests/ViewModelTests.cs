@@ -59,6 +59,7 @@ namespace LRS.Tests
 
             viewModel.NavigateCommand.Execute(Path.Combine(temp.Path, "missing"));
             viewModel.NavigateCommand.Execute(null);
+            viewModel.NavigateCommand.Execute(temp.Make("no-program.lrs-none", "x"));
 
             Assert.Equal(temp.Path, viewModel.CurrentPath);
             Assert.Same(items, viewModel.Items);
@@ -101,6 +102,19 @@ namespace LRS.Tests
             var third = new MainWindowViewModel(temp.SettingsPath);
             Assert.True(third.IsPinnedListEmpty);
             Assert.Equal(48, third.ParentRowHeight);
+        }
+
+        [Fact]
+        public void APinnedFolderMissingAtStartStaysPinned()
+        {
+            using var temp = new TempFolder();
+            var folder = temp.Make("unplugged");
+            new MainWindowViewModel(temp.SettingsPath).PinCommand.Execute(folder);
+            Directory.Delete(folder);
+
+            new MainWindowViewModel(temp.SettingsPath).ParentRowHeight = 40;
+
+            Assert.Equal(folder, Assert.Single(new MainWindowViewModel(temp.SettingsPath).PinnedFolders).FullPath);
         }
 
         [Fact]

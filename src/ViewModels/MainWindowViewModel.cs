@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -98,13 +99,14 @@ namespace LRS.ViewModels
 
         private static string PathOf(object target) => target as string ?? (target as FileSystemNodeViewModel)?.FullPath;
 
-        // A folder is navigated into, a file opens with its default program; anything else changes nothing.
+        // A folder is navigated into, a file opens with its default program; anything else, or a file that no program opens, changes nothing.
         private void Navigate(object target)
         {
             var path = PathOf(target);
             if (Directory.Exists(path))
             {
-                path = Path.TrimEndingDirectorySeparator(Path.GetFullPath(path));
+                // The separator makes a bare drive ("C:") its root, not the folder last used on that drive.
+                path = Path.TrimEndingDirectorySeparator(Path.GetFullPath(path + Path.DirectorySeparatorChar));
                 if (path == CurrentPath) return;
                 _back.Push(CurrentPath);
                 _forward.Clear();
@@ -112,7 +114,13 @@ namespace LRS.ViewModels
             }
             else if (File.Exists(path))
             {
-                Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
+                try
+                {
+                    Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
+                }
+                catch (Win32Exception)
+                {
+                }
             }
         }
 
@@ -186,7 +194,8 @@ namespace LRS.ViewModels
             _parentRowHeight = settings.ParentRowHeight;
             foreach (var path in settings.PinnedFolders ?? new List<string>())
             {
-                if (Directory.Exists(path)) PinnedFolders.Add(new FileSystemNodeViewModel(new DirectoryInfo(path)));
+                // A folder on a drive that is not there now stays pinned, or the next save would drop it.
+                if (!string.IsNullOrEmpty(path)) PinnedFolders.Add(new FileSystemNodeViewModel(new DirectoryInfo(path)));
             }
         }
 
