@@ -1269,7 +1269,7 @@ namespace LRS.LRS_XamlTypeInfo
               }
             break;
 
-            case 119: //  Microsoft.Windows.Globalization.NumberFormatting.INumberFormatter2
+            case 119: //  Windows.Globalization.NumberFormatting.INumberFormatter2
               { 
                 var xamlUserType = new global::LRS.LRS_XamlTypeInfo.XamlUserType(this, typeName, userType, null);
                 xamlUserType.StaticInitializer = StaticInitializer_119_INumberFormatter2;
