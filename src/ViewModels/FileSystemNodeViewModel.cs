@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
@@ -64,7 +65,7 @@ namespace LRS.ViewModels
         // Folders first, then files, each by name; loaded when first asked for.
         public ObservableCollection<FileSystemNodeViewModel> Children => _children ??= new ObservableCollection<FileSystemNodeViewModel>(LoadChildren());
 
-        private System.Collections.Generic.IEnumerable<FileSystemNodeViewModel> LoadChildren()
+        private IEnumerable<FileSystemNodeViewModel> LoadChildren()
         {
             if (!IsFolder) return Enumerable.Empty<FileSystemNodeViewModel>();
             try
